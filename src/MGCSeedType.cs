@@ -1,0 +1,19 @@
+namespace alrevo.mgc {
+	/// <summary>
+	/// Each seed type reads a different layout from the seed int and double parameter lists.
+	/// </summary>
+	public enum MGCSeedType : int {
+		MGC_UNIFORM_NUMSEED,
+		MGC_UNIFORM_SIZE,
+		MGC_ONE_WAY_BIAS_NUMSEED_RATIO,
+		MGC_ONE_WAY_BIAS_SIZE1_SIZE2,
+		MGC_TWO_WAY_BIAS_NUMSEED_RATIO,
+		MGC_TWO_WAY_BIAS_NUMSEED_RATIO_AT_LOCATION,
+		MGC_TWO_WAY_BIAS_SIZE1_SIZE2,
+		MGC_TWO_WAY_BIAS_SIZE1_SIZE2_AT_LOCATION,
+		MGC_CURVATURE_BASED,
+		MGC_TABULAR_PARAMETRIC,
+		MGC_TABULAR_ARC_LENGTH,
+		MGC_TABULAR_NODE_POINT
+	}
+}
