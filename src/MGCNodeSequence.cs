@@ -1,0 +1,7 @@
+using System.Collections.Generic;
+namespace alrevo.mgc {
+	/// <summary>
+	/// A sequence of node iterators.
+	/// </summary>
+	public class MGCNodeSequence : List<MGCINode> { }
+}
