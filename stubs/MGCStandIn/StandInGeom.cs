@@ -34,9 +34,12 @@ namespace MGCStandIn {
 		/// A curve's parameter runs from 0 to its number of segments.
 		/// </summary>
 		public SCAResult paramRange(out double[] minValues, out double[] maxValues) {
-			minValues = IsCurve ? new[] { 0.0 } : null;
-			maxValues = IsCurve ? new[] { (double)Segments } : null;
-			return IsCurve ? SCA_SUCCESS : SCA_FAILURE;
+			minValues = null;
+			maxValues = null;
+			if (!IsCurve) return SCA_FAILURE;
+			minValues = new[] { 0.0 };
+			maxValues = new[] { (double)Segments };
+			return SCA_SUCCESS;
 		}
 
 		public SCAResult forwardEval(double[] paramCoord, out double[] cartCoord) {
@@ -53,11 +56,11 @@ namespace MGCStandIn {
 		/// A curve's length.
 		/// </summary>
 		public SCAResult lengthAreaVolume(out float value) {
-			double length = 0;
+			value = 0;
+			if (!IsCurve) return SCA_FAILURE;
 			for (int s = 0; s < Segments; s++)
-				length += Math.Sqrt(Enumerable.Range(0, 3).Sum(c => Math.Pow(xyz[3 * s + 3 + c] - xyz[3 * s + c], 2)));
-			value = IsCurve ? (float)length : 0;
-			return IsCurve ? SCA_SUCCESS : SCA_FAILURE;
+				value += (float)Math.Sqrt(Enumerable.Range(0, 3).Sum(c => Math.Pow(xyz[3 * s + 3 + c] - xyz[3 * s + c], 2)));
+			return SCA_SUCCESS;
 		}
 
 		public SCAResult getTopoChildren(out MGCGeomSequence childrenGeom, out MGCSenseSequence childrenSense) {
